@@ -1,0 +1,11 @@
+#pragma warning disable
+
+using System.Resources;
+using TELTATRO.CoreKit;
+using TELTATRO.AppKit;
+using TELTATRO.ControlsKit;
+
+
+namespace TELTATRO.CssEditorApi
+{
+}
