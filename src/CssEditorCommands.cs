@@ -23,7 +23,7 @@ namespace TELTATRO.CssEditorApi {
         public static ControlData StylesheetMediumMenu { get { return CommonViewModel.GetControlData<MenuStylesheetMediumCommand, MenuItemData>("StylesheetMediumMenu"); } }
         public static ControlData AddMedium { get { return CommonViewModel.GetControlData<EditNewMediumCommand, MenuItemData>("AddMedium"); } }
         public static ControlData DeleteMedium { get { return CommonViewModel.GetControlData<EditDeleteMediumCommand, MenuItemData>("DeleteMedium"); } }
-        public static ControlData Rename { get { return CommonViewModel.GetControlData<EditRenameCommand, MenuItemData>("Rename"); } }
+        public static ControlData Rename { get { return CommonViewModel.GetControlData<EditRenameMediumCommand, MenuItemData>("Rename"); } }
         /// <summary>
         /// The key "ManageStylesheets" differs from the command name
         /// EditManageStylesheetLinksCommand, so renaming either side alone breaks the lookup.

@@ -10,7 +10,7 @@ namespace TELTATRO.CssEditorApi
     {
         public CssMcHyphenateDialogItemList() 
         {
-            Add(new DialogItem("$default$", SharedStrings.DefaultValue));
+            Add(new DialogItem("$default$", TELTATRO.AppKit.SharedStrings.DefaultValue));
             Add(new DialogItem(MultiplePropertyValue.Shared, MultiplePropertyValue.Shared.ToString()));
             Add(new DialogItem("always",         S._("Always")));
             Add(new DialogItem("never",          S._("Never")));

@@ -10,7 +10,7 @@ namespace TELTATRO.CssEditorApi
     {
         public CssMcShortLineMethodDialogItemList() 
         {
-            Add(new DialogItem("$default$", SharedStrings.DefaultValue));
+            Add(new DialogItem("$default$", TELTATRO.AppKit.SharedStrings.DefaultValue));
             Add(new DialogItem(MultiplePropertyValue.Shared, MultiplePropertyValue.Shared.ToString()));
             Add(new DialogItem("never",          S._("Never")));
             Add(new DialogItem("tighten",        S._("Tighten")));

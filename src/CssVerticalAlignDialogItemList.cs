@@ -11,7 +11,7 @@ namespace TELTATRO.CssEditorApi
     {
         public CssVerticalAlignDialogItemList() 
         {
-            Add(new DialogItem("$default$", SharedStrings.DefaultValue));
+            Add(new DialogItem("$default$", TELTATRO.AppKit.SharedStrings.DefaultValue));
             // Stands for differing values when several items are selected.
             Add(new DialogItem(MultiplePropertyValue.Shared, MultiplePropertyValue.Shared.ToString()));
             Add(new DialogItem("baseline",      S._("Baseline")));

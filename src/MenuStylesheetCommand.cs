@@ -39,7 +39,7 @@ namespace TELTATRO.CssEditorApi
 
             // Add comes before rename in the dropdown.
             new EditNewMediumCommand().AddTo(responder, menu);
-            new EditRenameCommand().AddTo(responder, menu);
+            new EditRenameMediumCommand().AddTo(responder, menu);
         }
     }
     
@@ -78,7 +78,7 @@ namespace TELTATRO.CssEditorApi
 
             new EditImportStylesCommand().AddTo(responder, menu);
             new EditNewMediumCommand().AddTo(responder, menu);
-            new EditRenameCommand().AddTo(responder, menu);
+            new EditRenameMediumCommand().AddTo(responder, menu);
             new EditManageStylesheetLinksCommand().AddTo(responder, menu);
             new EditDisableStylesCommand().AddTo(responder, menu);
         }
