@@ -19,7 +19,7 @@ namespace TELTATRO.CssEditorApi
         /// <summary>
         /// The argument becomes DefaultArgument for the command.
         /// </summary>
-        public MenuCssVariableCommand(object x) { DefaultArgument = x; }
+        public MenuCssVariableCommand(object arg) { DefaultArgument = arg; }
         
         /// <summary>
         /// A menu bar needs a menu item, while any other tool strip gets a dropdown button.

@@ -16,7 +16,7 @@ namespace TELTATRO.CssEditorApi
         }
 
         public MenuStylesheetMediumCommand() {}
-        public MenuStylesheetMediumCommand(object x) { DefaultArgument = x; }
+        public MenuStylesheetMediumCommand(object arg) { DefaultArgument = arg; }
         
         /// <summary>
         /// A menu bar gets a menu item; other tool strips get a dropdown button.
@@ -56,7 +56,7 @@ namespace TELTATRO.CssEditorApi
         }
 
         public MenuStylesheetCommand() {}
-        public MenuStylesheetCommand(object x) { DefaultArgument = x; }
+        public MenuStylesheetCommand(object arg) { DefaultArgument = arg; }
         
         protected override ToolStripItem CreateToolStripItem(ToolStrip menu)
         {
