@@ -1,5 +1,3 @@
-#pragma warning disable
-
 using System.Resources;
 using TELTATRO.CoreKit;
 using TELTATRO.AppKit;

@@ -1,5 +1,3 @@
-#pragma warning disable
-
 using TELTATRO.CoreKit;
 using TELTATRO.ControlsKit;
 
